@@ -1,0 +1,10 @@
+namespace WeatherForecast.Public.Models;
+
+public enum FlareActivityLevel
+{
+    VeryLow,
+    Low,
+    Moderate,
+    High,
+    VeryHigh
+}

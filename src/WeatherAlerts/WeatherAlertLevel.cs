@@ -1,0 +1,9 @@
+namespace WeatherForecast.Public.Models.WeatherAlerts;
+
+public enum WeatherAlertLevel
+{
+    Minor,
+    Moderate,
+    Severe,
+    Extreme
+}
