@@ -1,5 +1,3 @@
-using WeatherForecast.Public.Models;
-
 namespace WeatherForecast.Public.Models;
 
 public record GeomagneticSummaryLoaded
